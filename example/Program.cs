@@ -33,7 +33,8 @@ namespace QuickStartExample
                 }
 
                 Track track = new Track();
-                for (int i = 0; i < int.Parse(arg); i++)
+                int events = int.Parse(arg);
+                for (int i = 0; i < events; i++)
                 {
                     track.Events.Add(new TrackEvent());
                 }

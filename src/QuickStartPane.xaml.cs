@@ -78,12 +78,12 @@ namespace ScriptPortal.Vegas.QuickStartLibrary
         {
             // The control background uses ControlLightLight, while the top bar and divider use the
             // skin Background shade, so the bars stand apart from the buttons.
-            System.Drawing.Color c2 = ScriptPortal.MediaSoftware.Skins.Skins.Colors.ControlLightLight;
-            System.Drawing.Color c4 = ScriptPortal.MediaSoftware.Skins.Skins.Colors.Background;
+            System.Drawing.Color controlColor = ScriptPortal.MediaSoftware.Skins.Skins.Colors.ControlLightLight;
+            System.Drawing.Color barColor = ScriptPortal.MediaSoftware.Skins.Skins.Colors.Background;
 
-            this.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(c2.A, c2.R, c2.G, c2.B));
+            this.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(controlColor.A, controlColor.R, controlColor.G, controlColor.B));
 
-            System.Windows.Media.SolidColorBrush bgColor = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(c4.A, c4.R, c4.G, c4.B));
+            System.Windows.Media.SolidColorBrush bgColor = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(barColor.A, barColor.R, barColor.G, barColor.B));
             // bgBrush and bgColor refer to the same brush object. Both rectangles share one
             // instance, so changing its Color recolours both.
             System.Windows.Media.Brush bgBrush = bgColor;

@@ -83,13 +83,11 @@ namespace ScriptPortal.Vegas.QuickStartLibrary
 
             this.Background = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(controlColor.A, controlColor.R, controlColor.G, controlColor.B));
 
-            System.Windows.Media.SolidColorBrush bgColor = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(barColor.A, barColor.R, barColor.G, barColor.B));
-            // bgBrush and bgColor refer to the same brush object. Both rectangles share one
-            // instance, so changing its Color recolours both.
-            System.Windows.Media.Brush bgBrush = bgColor;
+            // Both rectangles share one brush instance, so changing its Color recolours both.
+            System.Windows.Media.SolidColorBrush barBrush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(barColor.A, barColor.R, barColor.G, barColor.B));
 
-            this.m_topbar.Fill = bgBrush;
-            this.m_divider.Fill = bgColor;
+            this.m_topbar.Fill = barBrush;
+            this.m_divider.Fill = barBrush;
         }
 
         /// <summary>
